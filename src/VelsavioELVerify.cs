@@ -21,7 +21,7 @@ namespace EpicLoot_Renrofen_Loottables_versionverify
         /// </summary>
         private void Awake()
         {
-            Debug.Log($"Renrofen EpicLoot Loottables installed!");
+            Debug.Log("Renrofen EpicLoot Loottables installed!");
         }
     }
 }
